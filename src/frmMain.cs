@@ -981,5 +981,1137 @@ namespace _DynamicMagic
 				}
 			}
 		}
+
+		private System.Windows.Forms.RadioButton currentEffect;
+		private int channelChoice = -1;
+		private bool cancelBatch;
+		private System.Media.SoundPlayer player;
+		private System.Diagnostics.Stopwatch playClock = new System.Diagnostics.Stopwatch();
+		private double keptSeconds;
+		internal float[][] samples;
+		internal int bitsPerSample;
+		internal int sampleRate;
+		internal string sourcePath;
+
+		private void showHelpPanel(string header1, string header2, string body, string footer)
+		{
+			this.labAdviceHeader1.Text = header1;
+			this.labAdviceHeader2.Text = header2;
+			this.labAdviceBody.Text = body;
+			this.labAdviceFooter.Text = footer;
+			this.fraHelpPanel.Visible = true;
+			this.fraHelpPanel.BringToFront();
+		}
+
+		private void showAdvice(System.Windows.Forms.MouseEventArgs e, string area, string name, string body)
+		{
+			if (e.Button == System.Windows.Forms.MouseButtons.Right)
+			{
+				this.showHelpPanel(area, name, body, "Release the mouse button to close.");
+			}
+		}
+
+		private void hideAdvice(System.Windows.Forms.MouseEventArgs e)
+		{
+			if (e.Button == System.Windows.Forms.MouseButtons.Right)
+			{
+				this.fraHelpPanel.Visible = false;
+			}
+		}
+
+		private void picHelp_Click(object sender, System.EventArgs e)
+		{
+			if (this.fraHelpPanel.Visible)
+			{
+				this.fraHelpPanel.Visible = false;
+				return;
+			}
+			this.showHelpPanel("Help", "How to use this program", "1. Click Open (the second picture at the top) and choose a wave file: its format, levels and waveforms are shown.\n2. Choose one of the nine effects and set its amount with the slider; Left, Right or All chooses the channels.\n3. Half a second after each change, the preview note tells whether the preview window clips.\n4. Move the preview window with its scroll bar; Play, Pause and Stop play it, Bypass plays it without the effect.\n5. Click Save (the third picture) to save the processed file.\n6. With the batch box checked, Save processes every wave file in the opened file's folder and its subfolders into a folder you choose; Cancel stops after the current file.\n\nHold the right mouse button on a control to read what it does.", "Click this panel to close it.");
+		}
+
+		private void picHelp_DoubleClick(object sender, System.EventArgs e)
+		{
+			this.picHelp_Click(sender, e);
+		}
+
+		private void fraHelpPanel_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.fraHelpPanel.Visible = false;
+		}
+
+		private void openRegistrationPage()
+		{
+			System.Diagnostics.Process.Start(System.Configuration.ConfigurationManager.AppSettings["RegistrationPage"]);
+		}
+
+		private void labClickablePost_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			this.openRegistrationPage();
+		}
+
+		private void picClickablePre_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			if (e.Button == System.Windows.Forms.MouseButtons.Left)
+			{
+				this.openRegistrationPage();
+			}
+			this.hideAdvice(e);
+		}
+
+		private bool haveFile()
+		{
+			if (this.samples == null)
+			{
+				System.Windows.Forms.MessageBox.Show(this, "Open a wave file first.");
+			}
+			return this.samples != null;
+		}
+
+		private void picSpkOpen_Click(object sender, System.EventArgs e)
+		{
+			using (System.Windows.Forms.OpenFileDialog dialog = new System.Windows.Forms.OpenFileDialog())
+			{
+				dialog.Filter = "Wave files (*.wav)|*.wav";
+				if (dialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+				{
+					this.openWave(dialog.FileName);
+				}
+			}
+		}
+
+		internal void openWave(string path)
+		{
+			float[][] read;
+			int bits;
+			int rate;
+			try
+			{
+				read = readWave(path, out bits, out rate);
+			}
+			catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.IO.InvalidDataException)
+			{
+				System.Windows.Forms.MessageBox.Show(this, path + " cannot be opened: " + ex.Message, "Open");
+				return;
+			}
+			this.stopPlayer();
+			this.keptSeconds = 0;
+			this.samples = read;
+			this.bitsPerSample = bits;
+			this.sampleRate = rate;
+			this.sourcePath = path;
+			this.labDetBitdepth.Text = "Bit depth: " + bits + " bits";
+			this.labDetChannels.Text = "Channels: " + read.Length;
+			this.labDetRate.Text = "Sample rate: " + rate + " Hz";
+			this.labFidelitySpecs.Text = string.Format("Dynamic range {0:0.0} dB, bandwidth {1} Hz", bits * 6.02, rate / 2);
+			this.showChannel(read[0], this.prgScanRmsLeft, this.picDetRmsLeft, this.labDetRmsPosLeft, this.picSrcChL, "left");
+			bool stereo = read.Length > 1;
+			if (stereo)
+			{
+				this.showChannel(read[1], this.prgScanRmsRight, this.picDetRmsRight, this.labDetRmsPosRight, this.picSrcChR, "right");
+			}
+			else
+			{
+				this.prgScanRmsRight.Value = 0;
+				this.picDetRmsRight.Image = null;
+				this.labDetRmsPosRight.Text = "";
+				this.picSrcChR.Image = null;
+				this.radChanSelectX.Checked = true;
+			}
+			this.radChanSelectL.Enabled = stereo;
+			this.radChanSelectR.Enabled = stereo;
+			this.scrPreviewLocation.Value = 0;
+			this.scrPreviewLocation.Maximum = System.Math.Max(0, read[0].Length / rate - 10);
+			this.trkHorizontalA.Maximum = this.scrPreviewLocation.Maximum;
+			this.trkHorizontalB.Maximum = this.scrPreviewLocation.Maximum;
+			this.showPreviewWindow();
+			this.restartDistortionCheck();
+		}
+
+		private void showChannel(float[] channel, System.Windows.Forms.ProgressBar scan, System.Windows.Forms.PictureBox levels, System.Windows.Forms.Label level, System.Windows.Forms.PictureBox wave, string name)
+		{
+			int columns = levels.ClientSize.Width;
+			int height = levels.ClientSize.Height;
+			System.Drawing.Bitmap image = new System.Drawing.Bitmap(columns, height);
+			double total = 0;
+			scan.Maximum = columns;
+			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
+			{
+				graphics.Clear(System.Drawing.Color.White);
+				for (int column = 0; column < columns; column++)
+				{
+					int from = (int)((long)channel.Length * column / columns);
+					int to = (int)((long)channel.Length * (column + 1) / columns);
+					double sum = 0;
+					for (int i = from; i < to; i++)
+					{
+						sum += channel[i] * channel[i];
+					}
+					total += sum;
+					int bar = to > from ? (int)(System.Math.Sqrt(sum / (to - from)) * height) : 0;
+					graphics.DrawLine(System.Drawing.Pens.DarkGreen, column, height, column, height - bar);
+					scan.Value = column + 1;
+				}
+			}
+			levels.Image = image;
+			level.Text = string.Format("RMS {0}: {1:0.0} dBFS", name, 20 * System.Math.Log10(System.Math.Sqrt(total / channel.Length)));
+			wave.Image = drawWave(channel, wave.ClientSize);
+		}
+
+		private static System.Drawing.Bitmap drawWave(float[] channel, System.Drawing.Size size)
+		{
+			System.Drawing.Bitmap image = new System.Drawing.Bitmap(size.Width, size.Height);
+			int middle = size.Height / 2;
+			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
+			{
+				graphics.Clear(System.Drawing.Color.Black);
+				for (int column = 0; column < size.Width; column++)
+				{
+					float low = 0;
+					float high = 0;
+					for (int i = (int)((long)channel.Length * column / size.Width); i < (long)channel.Length * (column + 1) / size.Width; i++)
+					{
+						low = System.Math.Min(low, channel[i]);
+						high = System.Math.Max(high, channel[i]);
+					}
+					graphics.DrawLine(System.Drawing.Pens.Lime, column, middle - high * middle, column, middle - low * middle);
+				}
+			}
+			return image;
+		}
+
+		private int previewStart()
+		{
+			return this.scrPreviewLocation.Value * this.sampleRate;
+		}
+
+		private int previewLength()
+		{
+			return System.Math.Min(10 * this.sampleRate, this.samples[0].Length - this.previewStart());
+		}
+
+		private static string minutes(int seconds)
+		{
+			return string.Format("{0}:{1:00}", seconds / 60, seconds % 60);
+		}
+
+		private void showPreviewWindow()
+		{
+			this.labChPrevFrom.Text = minutes(this.scrPreviewLocation.Value);
+			this.labChPrevTo.Text = minutes((this.previewStart() + this.previewLength()) / this.sampleRate);
+		}
+
+		private void restartDistortionCheck()
+		{
+			if (this.samples != null)
+			{
+				this.booUseNoisegate.Stop();
+				this.booUseNoisegate.Start();
+			}
+		}
+
+		internal int findDistortion(bool wholeFile)
+		{
+			this.booUseNoisegate.Stop();
+			if (this.samples == null)
+			{
+				return 0;
+			}
+			int start = wholeFile ? 0 : this.previewStart();
+			int count = wholeFile ? this.samples[0].Length : this.previewLength();
+			int clipped;
+			this.processSpan(this.samples, start, count, this.bitsPerSample, this.sampleRate, this.currentEffect, out clipped);
+			this.labPreviewNote.Text = clipped == 0 ? "no clipping" : string.Format("{0} samples clip ({1:0.00} %)", clipped, 100.0 * clipped / ((double)count * this.samples.Length));
+			return clipped;
+		}
+
+		private void selectEffect(System.Windows.Forms.RadioButton button, int amount, string good, string bad)
+		{
+			if (!button.Checked)
+			{
+				return;
+			}
+			this.currentEffect = button;
+			foreach (System.Windows.Forms.RadioButton other in new System.Windows.Forms.RadioButton[] { this.radInterfaceReverb, this.radInterfaceExpander, this.radInterfaceWidth, this.radInterfaceTapeSim, this.radInterfaceClipper, this.radInterfaceRMS, this.radInterfaceAmp, this.radInterfaceLimiter, this.radInterfaceDither })
+			{
+				if (other != button)
+				{
+					other.Checked = false;
+				}
+			}
+			this.labIfaceDescribeGood.Text = "Good for: " + good;
+			this.labIfaceDescribeBad.Text = "Can harm: " + bad;
+			this.trkParam.Value = amount;
+			this.restartDistortionCheck();
+		}
+
+		private void radInterfaceReverb_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceReverb, 20, "dry recordings that need a sense of room.", "clarity; too much sounds like a hall or an echo.");
+		}
+
+		private void radInterfaceExpander_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceExpander, 5, "quieting hiss and noise between phrases.", "soft notes and tails that fall below the level.");
+		}
+
+		private void radInterfaceWidth_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceWidth, 150, "a wider or narrower stereo image.", "the sound in mono and the centre of the mix.");
+		}
+
+		private void radInterfaceTapeSim_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceTapeSim, 100, "warmth and a soft rounding of the peaks.", "crisp attacks; it adds harmonics.");
+		}
+
+		private void radInterfaceClipper_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceClipper, 90, "cutting rare sharp peaks.", "the sound of every peak it cuts, which distorts.");
+		}
+
+		private void radInterfaceRMS_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceRMS, 10, "bringing files to one average loudness.", "peaks, which clip when the level goes up.");
+		}
+
+		private void radInterfaceAmp_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceAmp, 100, "making the whole sound louder or softer.", "peaks, which clip above 100 %.");
+		}
+
+		private void radInterfaceLimiter_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceLimiter, 90, "holding peaks down without hard clipping.", "the dynamics; heavy limiting pumps.");
+		}
+
+		private void radInterfaceDither_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectEffect(this.radInterfaceDither, 100, "hiding the steps of a low bit depth.", "silence, which gets a little noise.");
+		}
+
+		private void selectChannels(System.Windows.Forms.RadioButton button, int channel)
+		{
+			if (button.Checked)
+			{
+				this.channelChoice = channel;
+				this.restartDistortionCheck();
+			}
+		}
+
+		private void radChanSelectL_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectChannels(this.radChanSelectL, 0);
+		}
+
+		private void radChanSelectR_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectChannels(this.radChanSelectR, 1);
+		}
+
+		private void radChanSelectX_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.selectChannels(this.radChanSelectX, -1);
+		}
+
+		private void trkParam_ValueChanged(object sender, System.EventArgs e)
+		{
+			this.labEffParamPcent.Text = this.trkParam.Value + " %";
+			this.labEffParamDb.Text = (20 * System.Math.Log10(this.trkParam.Value / 100.0)).ToString("0.0") + " dB";
+			this.trkVerticalA.Value = this.trkParam.Value;
+			this.trkVerticalB.Value = this.trkParam.Value;
+			this.drawGimble();
+			this.restartDistortionCheck();
+		}
+
+		private void trkParam_Scroll(object sender, System.EventArgs e)
+		{
+			// trkParam_ValueChanged shows the amount; the end of a drag is heard through MouseUp and KeyUp.
+		}
+
+		private void trkParam_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			this.replayIfPlaying();
+		}
+
+		private void endDrag(System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+			if (e.Button == System.Windows.Forms.MouseButtons.Left)
+			{
+				this.replayIfPlaying();
+			}
+		}
+
+		private void trkParam_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.endDrag(e);
+		}
+
+		private void scrPreviewLocation_ValueChanged(object sender, System.EventArgs e)
+		{
+			this.trkHorizontalA.Value = this.scrPreviewLocation.Value;
+			this.trkHorizontalB.Value = this.scrPreviewLocation.Value;
+			if (this.samples != null)
+			{
+				this.showPreviewWindow();
+			}
+			this.drawGimble();
+			this.restartDistortionCheck();
+		}
+
+		private void scrPreviewLocation_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
+		{
+			if (e.Type == System.Windows.Forms.ScrollEventType.EndScroll && this.player != null)
+			{
+				this.stopPlayer();
+				this.keptSeconds = 0;
+				this.playPreview();
+			}
+		}
+
+		private double playedSeconds()
+		{
+			return this.keptSeconds + (this.player != null ? this.playClock.Elapsed.TotalSeconds : 0);
+		}
+
+		private void stopPlayer()
+		{
+			this.keptSeconds = this.playedSeconds();
+			if (this.player != null)
+			{
+				this.player.Stop();
+				this.player.Dispose();
+				this.player = null;
+			}
+		}
+
+		private void playPreview()
+		{
+			this.stopPlayer();
+			int offset = (int)(this.keptSeconds * this.sampleRate);
+			if (offset >= this.previewLength())
+			{
+				offset = 0;
+				this.keptSeconds = 0;
+			}
+			int clipped;
+			float[][] window = this.processSpan(this.samples, this.previewStart() + offset, this.previewLength() - offset, this.bitsPerSample, this.sampleRate, this.chkBypass.Checked ? null : this.currentEffect, out clipped);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			writeWave(stream, window, 16, this.sampleRate);
+			stream.Position = 0;
+			this.player = new System.Media.SoundPlayer(stream);
+			this.player.Play();
+			this.playClock.Restart();
+		}
+
+		private void replayIfPlaying()
+		{
+			if (this.player != null)
+			{
+				this.playPreview();
+			}
+		}
+
+		private void cmdPreviewPlay_Click(object sender, System.EventArgs e)
+		{
+			if (this.haveFile())
+			{
+				this.playPreview();
+			}
+		}
+
+		private void cmdPreviewPause_Click(object sender, System.EventArgs e)
+		{
+			this.stopPlayer();
+		}
+
+		private void cmdPreviewStop_Click(object sender, System.EventArgs e)
+		{
+			this.stopPlayer();
+			this.keptSeconds = 0;
+		}
+
+		private void chkBypass_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.chkGimbleBypass.Checked = this.chkBypass.Checked;
+			this.replayIfPlaying();
+		}
+
+		private void picSpkSave_Click(object sender, System.EventArgs e)
+		{
+			if (!this.haveFile())
+			{
+				return;
+			}
+			if (this.chkBatchSubs.Checked)
+			{
+				using (System.Windows.Forms.FolderBrowserDialog dialog = new System.Windows.Forms.FolderBrowserDialog())
+				{
+					if (dialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+					{
+						this.processFolder(System.IO.Path.GetDirectoryName(this.sourcePath), dialog.SelectedPath);
+					}
+				}
+				return;
+			}
+			if (this.findDistortion(true) > 0 && System.Windows.Forms.MessageBox.Show(this, this.labPreviewNote.Text + ". Save anyway?", "Save", System.Windows.Forms.MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
+			{
+				return;
+			}
+			using (System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog())
+			{
+				dialog.Filter = "Wave files (*.wav)|*.wav";
+				if (dialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+				{
+					this.saveWave(dialog.FileName);
+				}
+			}
+		}
+
+		internal void saveWave(string path)
+		{
+			int clipped;
+			float[][] result = this.processSpan(this.samples, 0, this.samples[0].Length, this.bitsPerSample, this.sampleRate, this.currentEffect, out clipped);
+			using (System.IO.FileStream stream = System.IO.File.Create(path))
+			{
+				writeWave(stream, result, this.bitsPerSample, this.sampleRate);
+			}
+		}
+
+		internal void processFolder(string source, string output)
+		{
+			string[] files = System.IO.Directory.GetFiles(source, "*.wav", System.IO.SearchOption.AllDirectories);
+			int written = 0;
+			int skipped = 0;
+			this.cancelBatch = false;
+			this.prgFolderProcess.Value = 0;
+			this.prgFolderProcess.Maximum = files.Length;
+			foreach (string file in files)
+			{
+				if (this.cancelBatch)
+				{
+					break;
+				}
+				try
+				{
+					int bits;
+					int rate;
+					int clipped;
+					float[][] read = readWave(file, out bits, out rate);
+					float[][] result = this.processSpan(read, 0, read[0].Length, bits, rate, this.currentEffect, out clipped);
+					string target = System.IO.Path.Combine(output, file.Substring(source.Length).TrimStart(System.IO.Path.DirectorySeparatorChar));
+					System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(target));
+					using (System.IO.FileStream stream = System.IO.File.Create(target))
+					{
+						writeWave(stream, result, bits, rate);
+					}
+					written++;
+				}
+				catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.IO.InvalidDataException)
+				{
+					skipped++;
+				}
+				this.prgFolderProcess.Value++;
+				System.Windows.Forms.Application.DoEvents();
+			}
+			this.labPreviewNote.Text = string.Format("{0} files written, {1} skipped.", written, skipped);
+		}
+
+		private void chkBatchSubs_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.prgFolderProcess.Visible = this.chkBatchSubs.Checked;
+			this.cmdCancel.Visible = this.chkBatchSubs.Checked;
+		}
+
+		private void cmdCancel_Click(object sender, System.EventArgs e)
+		{
+			this.cancelBatch = true;
+		}
+
+		private void showGimble(bool gimble)
+		{
+			this.fraInterfaceTemplate.Visible = !gimble;
+			this.fraPreviewWindow.Visible = !gimble;
+			foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] { this.picGimble, this.trkVerticalA, this.trkVerticalB, this.trkHorizontalA, this.trkHorizontalB, this.labGimbleDbels, this.labGimblePcent, this.chkGimbleBypass, this.cmdGimblePlay, this.cmdGimblePause, this.cmdGimbleStop })
+			{
+				control.Visible = gimble;
+			}
+		}
+
+		private void cmdGimbleType1_Click(object sender, System.EventArgs e)
+		{
+			this.showGimble(false);
+		}
+
+		private void cmdGimbleType2_Click(object sender, System.EventArgs e)
+		{
+			this.showGimble(true);
+		}
+
+		private void drawGimble()
+		{
+			System.Drawing.Size size = this.picGimble.ClientSize;
+			System.Drawing.Bitmap image = new System.Drawing.Bitmap(size.Width, size.Height);
+			int x = this.scrPreviewLocation.Maximum == 0 ? 0 : (size.Width - 1) * this.scrPreviewLocation.Value / this.scrPreviewLocation.Maximum;
+			int y = (size.Height - 1) - (size.Height - 1) * (this.trkParam.Value - 1) / 199;
+			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
+			{
+				graphics.Clear(System.Drawing.Color.White);
+				graphics.DrawLine(System.Drawing.Pens.Black, x, 0, x, size.Height);
+				graphics.DrawLine(System.Drawing.Pens.Black, 0, y, size.Width, y);
+			}
+			this.picGimble.Image = image;
+		}
+
+		private void picGimble_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Picture", "Left-press to set the window's location (across) and the amount (up).");
+			if (e.Button == System.Windows.Forms.MouseButtons.Left)
+			{
+				System.Drawing.Size size = this.picGimble.ClientSize;
+				this.scrPreviewLocation.Value = System.Math.Max(0, System.Math.Min(this.scrPreviewLocation.Maximum, (int)System.Math.Round((double)e.X * this.scrPreviewLocation.Maximum / (size.Width - 1))));
+				this.trkParam.Value = System.Math.Max(1, System.Math.Min(200, 1 + (int)System.Math.Round((double)(size.Height - 1 - e.Y) * 199 / (size.Height - 1))));
+			}
+		}
+
+		private void picGimble_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.endDrag(e);
+		}
+
+		private void trkVerticalA_Scroll(object sender, System.EventArgs e)
+		{
+			this.trkParam.Value = this.trkVerticalA.Value;
+		}
+
+		private void trkVerticalB_Scroll(object sender, System.EventArgs e)
+		{
+			this.trkParam.Value = this.trkVerticalB.Value;
+		}
+
+		private void trkHorizontalA_Scroll(object sender, System.EventArgs e)
+		{
+			this.scrPreviewLocation.Value = this.trkHorizontalA.Value;
+		}
+
+		private void trkHorizontalB_Scroll(object sender, System.EventArgs e)
+		{
+			this.scrPreviewLocation.Value = this.trkHorizontalB.Value;
+		}
+
+		private void trkVerticalA_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.endDrag(e);
+		}
+
+		private void trkVerticalB_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.endDrag(e);
+		}
+
+		private void trkHorizontalA_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.endDrag(e);
+		}
+
+		private void trkHorizontalB_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.endDrag(e);
+		}
+
+		private void labEffParamDb_TextChanged(object sender, System.EventArgs e)
+		{
+			this.labGimbleDbels.Text = this.labEffParamDb.Text;
+		}
+
+		private void labEffParamPcent_TextChanged(object sender, System.EventArgs e)
+		{
+			this.labGimblePcent.Text = this.labEffParamPcent.Text;
+		}
+
+		private void chkGimbleBypass_CheckedChanged(object sender, System.EventArgs e)
+		{
+			this.chkBypass.Checked = this.chkGimbleBypass.Checked;
+		}
+
+		private void cmdGimblePlay_Click(object sender, System.EventArgs e)
+		{
+			this.cmdPreviewPlay_Click(sender, e);
+		}
+
+		private void cmdGimblePause_Click(object sender, System.EventArgs e)
+		{
+			this.cmdPreviewPause_Click(sender, e);
+		}
+
+		private void cmdGimbleStop_Click(object sender, System.EventArgs e)
+		{
+			this.cmdPreviewStop_Click(sender, e);
+		}
+
+		private void picSrcChR_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void picSrcChR_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Waveforms", "Right channel", "The waveform of the second channel.");
+		}
+
+		private void picSrcChL_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void picSrcChL_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Waveforms", "Left channel", "The waveform of the first channel.");
+		}
+
+		private void chkBypass_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void chkBypass_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Preview window", "Bypass", "When checked, the preview plays the file as it is, without the effect.");
+		}
+
+		private void cmdPreviewStop_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void cmdPreviewStop_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Preview window", "Stop", "Stops playing and goes back to the start of the window.");
+		}
+
+		private void cmdPreviewPause_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void cmdPreviewPause_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Preview window", "Pause", "Stops playing and keeps the position, so Play goes on from there.");
+		}
+
+		private void cmdPreviewPlay_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void cmdPreviewPlay_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Preview window", "Play", "Plays the preview window, with the effect unless Bypass is checked, from where it was paused.");
+		}
+
+		private void labChPrevToAbout_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labChPrevToAbout_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Preview window", "To", "The preview window ends at the time beside it.");
+		}
+
+		private void labChPrevFromAbout_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labChPrevFromAbout_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Preview window", "From", "The preview window starts at the time beside it.");
+		}
+
+		private void fraHelpPanel_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Help", "Help panel", "Shows advice. Click it to close it.");
+		}
+
+		private void trkParam_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Amount", "Sets the amount of the effect, from 1 % to 200 %.");
+		}
+
+		private void trkVerticalB_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Amount", "Sets the amount of the effect.");
+		}
+
+		private void trkVerticalA_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Amount", "Sets the amount of the effect.");
+		}
+
+		private void trkHorizontalB_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Location", "Sets where the preview window starts.");
+		}
+
+		private void trkHorizontalA_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Location", "Sets where the preview window starts.");
+		}
+
+		private void chkGimbleBypass_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void chkGimbleBypass_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Bypass", "When checked, the preview plays the file as it is, without the effect.");
+		}
+
+		private void cmdGimbleStop_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void cmdGimbleStop_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Stop", "Stops playing and goes back to the start of the window.");
+		}
+
+		private void cmdGimblePause_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void cmdGimblePause_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Pause", "Stops playing and keeps the position.");
+		}
+
+		private void cmdGimblePlay_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void cmdGimblePlay_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Gimble", "Play", "Plays the preview window, as the preview's Play does.");
+		}
+
+		private void cmdGimbleType1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void cmdGimbleType1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "View", "Type 1", "Shows the classic view: the effect buttons and the preview window.");
+		}
+
+		private void cmdGimbleType2_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void cmdGimbleType2_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "View", "Type 2", "Shows the gimble view: the amount and the location on one picture.");
+		}
+
+		private void picClickablePre_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Registration", "Registration", "Click to open the registration page.");
+		}
+
+		private void picSpkOpen_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void picSpkOpen_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Top strip", "Open", "Opens a wave file (PCM, 8, 16, 24 or 32 bits) and shows its format, levels and waveforms.");
+		}
+
+		private void picSpkSave_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void picSpkSave_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Top strip", "Save", "Saves the whole file with the current effect. With the batch box checked, processes every wave file in the opened file's folder and its subfolders into a folder you choose.");
+		}
+
+		private void chkBatchSubs_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void chkBatchSubs_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Top strip", "Batch", "When checked, Save processes every .wav in the opened file's folder and all its subfolders.");
+		}
+
+		private void prgScanRMS_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void prgScanRMS_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Detected", "RMS scan", "Fills as the channel's level is scanned.");
+		}
+
+		private void labDetBitdepth_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labDetBitdepth_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Detected", "Bit depth", "The number of bits in each sample of the opened file.");
+		}
+
+		private void labDetChannels_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labDetChannels_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Detected", "Channels", "The number of channels in the opened file.");
+		}
+
+		private void fraIfaceAmp_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void fraIfaceAmp_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Gain", "Changes the level of the whole sound by the amount.");
+		}
+
+		private void fraIfaceRMS_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void fraIfaceRMS_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Loudness", "Brings the channel's average (RMS) level to the amount.");
+		}
+
+		private void labDetRate_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labDetRate_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Detected", "Sample rate", "The number of samples a second in each channel.");
+		}
+
+		private void picDetRms_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void picDetRms_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Detected", "RMS over time", "The channel's RMS level from the start of the file to its end.");
+		}
+
+		private void labDetRmsPos_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labDetRmsPos_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Detected", "RMS level", "The channel's RMS level over the whole file, in dB below full scale.");
+		}
+
+		private void labRegistrationDetails_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labRegistrationDetails_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Registration", "Registration details", "Click to open the registration page.");
+		}
+
+		private void picLogo_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Top strip", "Logo", "Right-press any control to read what it does; click the question picture for the steps.");
+		}
+
+		private void picLogo_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void prgFolderProcess_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void prgFolderProcess_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Top strip", "Folder progress", "Counts the files of the batch as they are processed.");
+		}
+
+		private void radChanSelectR_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radChanSelectR_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Channels", "Right", "The effect works on the second channel only.");
+		}
+
+		private void radChanSelectX_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radChanSelectX_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Channels", "All", "The effect works on all channels.");
+		}
+
+		private void radChanSelectL_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radChanSelectL_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Channels", "Left", "The effect works on the first channel only.");
+		}
+
+		private void radInterfaceReverb_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceReverb_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Reverb", "Adds an echo of about 50 ms that dies away, at the amount.");
+		}
+
+		private void radInterfaceExpander_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceExpander_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Expander", "Turns down the sound while its level stays below the amount.");
+		}
+
+		private void radInterfaceWidth_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceWidth_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Width", "Makes the stereo image wider (above 100 %) or narrower (below), on the first two channels.");
+		}
+
+		private void radInterfaceTapeSim_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceTapeSim_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Tape sim", "Rounds off the peaks softly, more with a larger amount.");
+		}
+
+		private void radInterfaceClipper_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceClipper_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Clipper", "Cuts every peak above the amount.");
+		}
+
+		private void radInterfaceRMS_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceRMS_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "RMS", "Sets the gain so that the channel's RMS level over the whole file becomes the amount.");
+		}
+
+		private void radInterfaceAmp_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceAmp_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Amp", "Multiplies every sample by the amount.");
+		}
+
+		private void radInterfaceLimiter_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceLimiter_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Limiter", "Turns the sound down at once where a peak passes the amount, and back up over about 50 ms.");
+		}
+
+		private void labFidelitySpecs_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labFidelitySpecs_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Detected", "Fidelity", "The format's dynamic range (bits x 6.02 dB) and bandwidth (half the sample rate).");
+		}
+
+		private void radInterfaceDither_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void radInterfaceDither_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Effect", "Dither", "Adds noise of one step of the file's bit depth, times the amount.");
+		}
+
+		private void labChPrevFrom_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labChPrevFrom_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Preview window", "Window start", "Where the preview window starts, in minutes and seconds.");
+		}
+
+		private void labChPrevTo_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.hideAdvice(e);
+		}
+
+		private void labChPrevTo_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			this.showAdvice(e, "Preview window", "Window end", "Where the preview window ends, in minutes and seconds.");
+		}
 	}
 }
