@@ -1204,9 +1204,11 @@ namespace _DynamicMagic
 			this.chkBypass.Text = "Bypass";
 			this.labPreviewNote.Bounds = new global::System.Drawing.Rectangle(8, 132, 260, 60);
 			this.trkHorizontalA.Bounds = new global::System.Drawing.Rectangle(56, 312, 450, 45);
+			this.trkVerticalA.Orientation = global::System.Windows.Forms.Orientation.Vertical;
 			this.trkVerticalA.Bounds = new global::System.Drawing.Rectangle(8, 360, 45, 160);
 			this.picGimble.Bounds = new global::System.Drawing.Rectangle(56, 360, 450, 160);
 			this.picGimble.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
+			this.trkVerticalB.Orientation = global::System.Windows.Forms.Orientation.Vertical;
 			this.trkVerticalB.Bounds = new global::System.Drawing.Rectangle(510, 360, 45, 160);
 			this.trkHorizontalB.Bounds = new global::System.Drawing.Rectangle(56, 522, 450, 45);
 			this.labGimblePcent.Bounds = new global::System.Drawing.Rectangle(586, 380, 260, 20);
@@ -1241,12 +1243,10 @@ namespace _DynamicMagic
 			this.fraChannelSelect.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.radChanSelectL, this.radChanSelectR, this.radChanSelectX });
 			this.fraPreviewWindow.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.labChPrevFromAbout, this.labChPrevFrom, this.labChPrevToAbout, this.labChPrevTo, this.scrPreviewLocation, this.cmdPreviewPlay, this.cmdPreviewPause, this.cmdPreviewStop, this.chkBypass, this.labPreviewNote });
 			this.fraHelpPanel.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.labAdviceHeader1, this.labAdviceHeader2, this.labAdviceBody, this.labAdviceFooter });
-			this.trkVerticalA.Orientation = global::System.Windows.Forms.Orientation.Vertical;
 			this.trkVerticalA.Minimum = 1;
 			this.trkVerticalA.Maximum = 200;
 			this.trkVerticalA.TickFrequency = 10;
 			this.trkVerticalA.Value = 100;
-			this.trkVerticalB.Orientation = global::System.Windows.Forms.Orientation.Vertical;
 			this.trkVerticalB.Minimum = 1;
 			this.trkVerticalB.Maximum = 200;
 			this.trkVerticalB.TickFrequency = 10;

@@ -40,6 +40,13 @@ namespace _DynamicMagic
 						rate = reader.ReadInt32();
 						reader.ReadBytes(6);
 						bits = reader.ReadInt16();
+						if (format == 0xFFFE && size >= 26)
+						{
+							// An extensible format names its own format code at the start of its subformat.
+							reader.ReadBytes(8);
+							format = reader.ReadUInt16();
+							size -= 10;
+						}
 						reader.BaseStream.Seek(size - 16 + (size & 1), System.IO.SeekOrigin.Current);
 						if (format != 1 || channels < 1 || rate < 1 || bits % 8 != 0 || bits < 8 || bits > 32)
 						{
@@ -95,7 +102,7 @@ namespace _DynamicMagic
 		/// <summary>
 		/// Writes samples of -1...1 as a RIFF/WAVE PCM file at the given bit depth.
 		/// </summary>
-		internal static void writeWave(System.IO.Stream stream, float[][] samples, int bits, int rate)
+		private static void writeWave(System.IO.Stream stream, float[][] samples, int bits, int rate)
 		{
 			int width = bits / 8;
 			int size = samples[0].Length * width * samples.Length;

@@ -989,9 +989,9 @@ namespace _DynamicMagic
 		private System.Diagnostics.Stopwatch playClock = new System.Diagnostics.Stopwatch();
 		private double keptSeconds;
 		internal float[][] samples;
-		internal int bitsPerSample;
-		internal int sampleRate;
-		internal string sourcePath;
+		private int bitsPerSample;
+		private int sampleRate;
+		private string sourcePath;
 
 		private void showHelpPanel(string header1, string header2, string body, string footer)
 		{
@@ -1046,7 +1046,11 @@ namespace _DynamicMagic
 
 		private void labClickablePost_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			this.openRegistrationPage();
+			// The right button shows the link's advice instead.
+			if (e.Button == System.Windows.Forms.MouseButtons.Left)
+			{
+				this.openRegistrationPage();
+			}
 		}
 
 		private void picClickablePre_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -1209,7 +1213,7 @@ namespace _DynamicMagic
 			}
 		}
 
-		internal int findDistortion(bool wholeFile)
+		private int findDistortion(bool wholeFile)
 		{
 			this.booUseNoisegate.Stop();
 			if (this.samples == null)
