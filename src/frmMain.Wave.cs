@@ -188,7 +188,7 @@ namespace _DynamicMagic
 			// Limiter and expander come back over about 50 ms.
 			double release = System.Math.Exp(-1.0 / (0.05 * rate));
 			int delay = (int)(0.05 * rate);
-			float[] comb = new float[output.Length];
+			float[] comb = effect == this.radInterfaceReverb ? new float[output.Length] : null;
 			double gain = 1;
 			double follower = 0;
 			double sum = 0;

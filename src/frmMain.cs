@@ -1564,7 +1564,12 @@ namespace _DynamicMagic
 				graphics.DrawLine(System.Drawing.Pens.Black, x, 0, x, size.Height);
 				graphics.DrawLine(System.Drawing.Pens.Black, 0, y, size.Width, y);
 			}
+			System.Drawing.Image old = this.picGimble.Image;
 			this.picGimble.Image = image;
+			if (old != null)
+			{
+				old.Dispose();
+			}
 		}
 
 		private void picGimble_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
