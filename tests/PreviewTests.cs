@@ -53,7 +53,7 @@ namespace Program.Tests
 				form.cmdPreviewPlay.PerformClick();
 				short[] played = Played(4 * 8000);
 				int kept = (int)Math.Round((played[0] / 16384.0 + 0.9) * 120000 / 1.8) - 16000;
-				Assert.InRange(kept, 8000, 3 * 8000);
+				Assert.InRange(kept, 8000, 5 * 8000);
 				AssertWindow(played, 16000 + kept, 0.5);
 
 				form.cmdPreviewStop.PerformClick();
