@@ -1172,7 +1172,8 @@ namespace _DynamicMagic
 				{
 					float low = 0;
 					float high = 0;
-					for (int i = (int)((long)channel.Length * column / size.Width); i < (long)channel.Length * (column + 1) / size.Width; i++)
+					int to = (int)((long)channel.Length * (column + 1) / size.Width);
+					for (int i = (int)((long)channel.Length * column / size.Width); i < to; i++)
 					{
 						low = System.Math.Min(low, channel[i]);
 						high = System.Math.Max(high, channel[i]);
