@@ -49,6 +49,10 @@ namespace Program.Tests
 				Raise(form.picHelp, "OnClick", System.EventArgs.Empty);
 				Raise(form.fraHelpPanel, "OnMouseUp", Press(MouseButtons.Left));
 				Assert.False(form.fraHelpPanel.Visible);
+
+				Raise(form.picHelp, "OnClick", System.EventArgs.Empty);
+				Raise(form.labAdviceBody, "OnMouseUp", Press(MouseButtons.Left));
+				Assert.False(form.fraHelpPanel.Visible);
 			}
 		}
 
