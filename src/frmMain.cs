@@ -1041,7 +1041,15 @@ namespace _DynamicMagic
 
 		private void openRegistrationPage()
 		{
-			System.Diagnostics.Process.Start(System.Configuration.ConfigurationManager.AppSettings["RegistrationPage"]);
+			string address = System.Configuration.ConfigurationManager.AppSettings["RegistrationPage"];
+			try
+			{
+				System.Diagnostics.Process.Start(address);
+			}
+			catch (System.ComponentModel.Win32Exception ex)
+			{
+				System.Windows.Forms.MessageBox.Show(this, address + " cannot be opened: " + ex.Message, "Registration");
+			}
 		}
 
 		private void labClickablePost_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -1092,7 +1100,7 @@ namespace _DynamicMagic
 			{
 				read = readWave(path, out bits, out rate);
 			}
-			catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.IO.InvalidDataException)
+			catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.IO.InvalidDataException || ex is System.UnauthorizedAccessException)
 			{
 				System.Windows.Forms.MessageBox.Show(this, path + " cannot be opened: " + ex.Message, "Open");
 				return;
@@ -1477,15 +1485,31 @@ namespace _DynamicMagic
 		{
 			int clipped;
 			float[][] result = this.processSpan(this.samples, 0, this.samples[0].Length, this.bitsPerSample, this.sampleRate, this.currentEffect, out clipped);
-			using (System.IO.FileStream stream = System.IO.File.Create(path))
+			try
 			{
-				writeWave(stream, result, this.bitsPerSample, this.sampleRate);
+				using (System.IO.FileStream stream = System.IO.File.Create(path))
+				{
+					writeWave(stream, result, this.bitsPerSample, this.sampleRate);
+				}
+			}
+			catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.UnauthorizedAccessException)
+			{
+				System.Windows.Forms.MessageBox.Show(this, path + " cannot be saved: " + ex.Message, "Save");
 			}
 		}
 
 		internal void processFolder(string source, string output)
 		{
-			string[] files = System.IO.Directory.GetFiles(source, "*.wav", System.IO.SearchOption.AllDirectories);
+			string[] files;
+			try
+			{
+				files = System.IO.Directory.GetFiles(source, "*.wav", System.IO.SearchOption.AllDirectories);
+			}
+			catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.UnauthorizedAccessException)
+			{
+				System.Windows.Forms.MessageBox.Show(this, source + " cannot be read: " + ex.Message, "Save");
+				return;
+			}
 			int written = 0;
 			int skipped = 0;
 			this.cancelBatch = false;
@@ -1512,7 +1536,7 @@ namespace _DynamicMagic
 					}
 					written++;
 				}
-				catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.IO.InvalidDataException)
+				catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.IO.InvalidDataException || ex is System.UnauthorizedAccessException)
 				{
 					skipped++;
 				}

@@ -41,7 +41,7 @@ namespace Program.Tests
 		}
 
 		[Fact]
-		public void SavingAClippingFileAsksFirst()
+		public void SavingAClippingFileAsksFirstAndAFolderThatIsGoneIsReported()
 		{
 			string folder = TempFolder();
 			using (var form = Open(Sine(folder, "loud.wav", 1, 16, 1, 0.8)))
@@ -50,6 +50,10 @@ namespace Program.Tests
 				string question = AnswerMessage(() => Raise(form.picSpkSave, "OnClick", System.EventArgs.Empty), DialogResult.No);
 				Assert.Contains("samples clip", question);
 				Assert.Contains("Save anyway?", question);
+
+				string gone = Path.Combine(folder, "gone");
+				Assert.Contains("cannot be saved", AnswerMessage(() => form.saveWave(Path.Combine(gone, "out.wav")), DialogResult.OK));
+				Assert.Contains("cannot be read", AnswerMessage(() => form.processFolder(gone, TempFolder()), DialogResult.OK));
 			}
 		}
 
