@@ -20,17 +20,17 @@ namespace _DynamicMagic
 			{
 				// Each assignment builds new delegate objects, but -= still removes the earlier
 				// ones because delegates compare equal when their target and method match.
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.chkBatchSubs_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.chkBatchSubs_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.chkBatchSubs_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler chkBatchSubs_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.chkBatchSubs_MouseUp);
+				System.Windows.Forms.MouseEventHandler chkBatchSubs_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.chkBatchSubs_MouseDown);
+				System.EventHandler chkBatchSubs_CheckedChangedEventHandler = new System.EventHandler(this.chkBatchSubs_CheckedChanged);
 				// Handlers come off the outgoing control before the field is replaced. Otherwise a
 				// replaced checkbox would keep calling into this form and still raise batch
 				// events.
 				if (this._chkBatchSubs != null)
 				{
-					this._chkBatchSubs.MouseUp -= handler;
-					this._chkBatchSubs.MouseDown -= handler2;
-					this._chkBatchSubs.CheckedChanged -= handler3;
+					this._chkBatchSubs.MouseUp -= chkBatchSubs_MouseUpEventHandler;
+					this._chkBatchSubs.MouseDown -= chkBatchSubs_MouseDownEventHandler;
+					this._chkBatchSubs.CheckedChanged -= chkBatchSubs_CheckedChangedEventHandler;
 				}
 				// Assigning null is allowed. It detaches all three handlers and leaves the field
 				// null, so the getter can return null afterwards.
@@ -39,9 +39,9 @@ namespace _DynamicMagic
 				// ends with exactly one subscription and no duplicate calls.
 				if (this._chkBatchSubs != null)
 				{
-					this._chkBatchSubs.MouseUp += handler;
-					this._chkBatchSubs.MouseDown += handler2;
-					this._chkBatchSubs.CheckedChanged += handler3;
+					this._chkBatchSubs.MouseUp += chkBatchSubs_MouseUpEventHandler;
+					this._chkBatchSubs.MouseDown += chkBatchSubs_MouseDownEventHandler;
+					this._chkBatchSubs.CheckedChanged += chkBatchSubs_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -57,20 +57,20 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.prgScanRMS_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.prgScanRMS_MouseDown);
+				System.Windows.Forms.MouseEventHandler prgScanRMS_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.prgScanRMS_MouseUp);
+				System.Windows.Forms.MouseEventHandler prgScanRMS_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.prgScanRMS_MouseDown);
 				// Detach comes before the field is overwritten, because after that the old
 				// reference is lost and its handlers can no longer be removed.
 				if (this._prgScanRmsLeft != null)
 				{
-					this._prgScanRmsLeft.MouseUp -= handler;
-					this._prgScanRmsLeft.MouseDown -= handler2;
+					this._prgScanRmsLeft.MouseUp -= prgScanRMS_MouseUpEventHandler;
+					this._prgScanRmsLeft.MouseDown -= prgScanRMS_MouseDownEventHandler;
 				}
 				this._prgScanRmsLeft = value;
 				if (this._prgScanRmsLeft != null)
 				{
-					this._prgScanRmsLeft.MouseUp += handler;
-					this._prgScanRmsLeft.MouseDown += handler2;
+					this._prgScanRmsLeft.MouseUp += prgScanRMS_MouseUpEventHandler;
+					this._prgScanRmsLeft.MouseDown += prgScanRMS_MouseDownEventHandler;
 				}
 			}
 		}
@@ -87,18 +87,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.labDetBitdepth_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.labDetBitdepth_MouseDown);
+				System.Windows.Forms.MouseEventHandler labDetBitdepth_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.labDetBitdepth_MouseUp);
+				System.Windows.Forms.MouseEventHandler labDetBitdepth_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.labDetBitdepth_MouseDown);
 				if (this._labDetBitdepth != null)
 				{
-					this._labDetBitdepth.MouseUp -= handler;
-					this._labDetBitdepth.MouseDown -= handler2;
+					this._labDetBitdepth.MouseUp -= labDetBitdepth_MouseUpEventHandler;
+					this._labDetBitdepth.MouseDown -= labDetBitdepth_MouseDownEventHandler;
 				}
 				this._labDetBitdepth = value;
 				if (this._labDetBitdepth != null)
 				{
-					this._labDetBitdepth.MouseUp += handler;
-					this._labDetBitdepth.MouseDown += handler2;
+					this._labDetBitdepth.MouseUp += labDetBitdepth_MouseUpEventHandler;
+					this._labDetBitdepth.MouseDown += labDetBitdepth_MouseDownEventHandler;
 				}
 			}
 		}
@@ -111,18 +111,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.labDetChannels_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.labDetChannels_MouseDown);
+				System.Windows.Forms.MouseEventHandler labDetChannels_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.labDetChannels_MouseUp);
+				System.Windows.Forms.MouseEventHandler labDetChannels_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.labDetChannels_MouseDown);
 				if (this._labDetChannels != null)
 				{
-					this._labDetChannels.MouseUp -= handler;
-					this._labDetChannels.MouseDown -= handler2;
+					this._labDetChannels.MouseUp -= labDetChannels_MouseUpEventHandler;
+					this._labDetChannels.MouseDown -= labDetChannels_MouseDownEventHandler;
 				}
 				this._labDetChannels = value;
 				if (this._labDetChannels != null)
 				{
-					this._labDetChannels.MouseUp += handler;
-					this._labDetChannels.MouseDown += handler2;
+					this._labDetChannels.MouseUp += labDetChannels_MouseUpEventHandler;
+					this._labDetChannels.MouseDown += labDetChannels_MouseDownEventHandler;
 				}
 			}
 		}
@@ -135,18 +135,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.fraIfaceAmp_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.fraIfaceAmp_MouseDown);
+				System.Windows.Forms.MouseEventHandler fraIfaceAmp_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.fraIfaceAmp_MouseUp);
+				System.Windows.Forms.MouseEventHandler fraIfaceAmp_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.fraIfaceAmp_MouseDown);
 				if (this._fraIfaceAmp != null)
 				{
-					this._fraIfaceAmp.MouseUp -= handler;
-					this._fraIfaceAmp.MouseDown -= handler2;
+					this._fraIfaceAmp.MouseUp -= fraIfaceAmp_MouseUpEventHandler;
+					this._fraIfaceAmp.MouseDown -= fraIfaceAmp_MouseDownEventHandler;
 				}
 				this._fraIfaceAmp = value;
 				if (this._fraIfaceAmp != null)
 				{
-					this._fraIfaceAmp.MouseUp += handler;
-					this._fraIfaceAmp.MouseDown += handler2;
+					this._fraIfaceAmp.MouseUp += fraIfaceAmp_MouseUpEventHandler;
+					this._fraIfaceAmp.MouseDown += fraIfaceAmp_MouseDownEventHandler;
 				}
 			}
 		}
@@ -159,18 +159,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.fraIfaceRMS_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.fraIfaceRMS_MouseDown);
+				System.Windows.Forms.MouseEventHandler fraIfaceRMS_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.fraIfaceRMS_MouseUp);
+				System.Windows.Forms.MouseEventHandler fraIfaceRMS_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.fraIfaceRMS_MouseDown);
 				if (this._fraIfaceRMS != null)
 				{
-					this._fraIfaceRMS.MouseUp -= handler;
-					this._fraIfaceRMS.MouseDown -= handler2;
+					this._fraIfaceRMS.MouseUp -= fraIfaceRMS_MouseUpEventHandler;
+					this._fraIfaceRMS.MouseDown -= fraIfaceRMS_MouseDownEventHandler;
 				}
 				this._fraIfaceRMS = value;
 				if (this._fraIfaceRMS != null)
 				{
-					this._fraIfaceRMS.MouseUp += handler;
-					this._fraIfaceRMS.MouseDown += handler2;
+					this._fraIfaceRMS.MouseUp += fraIfaceRMS_MouseUpEventHandler;
+					this._fraIfaceRMS.MouseDown += fraIfaceRMS_MouseDownEventHandler;
 				}
 			}
 		}
@@ -183,18 +183,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.labDetRate_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.labDetRate_MouseDown);
+				System.Windows.Forms.MouseEventHandler labDetRate_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.labDetRate_MouseUp);
+				System.Windows.Forms.MouseEventHandler labDetRate_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.labDetRate_MouseDown);
 				if (this._labDetRate != null)
 				{
-					this._labDetRate.MouseUp -= handler;
-					this._labDetRate.MouseDown -= handler2;
+					this._labDetRate.MouseUp -= labDetRate_MouseUpEventHandler;
+					this._labDetRate.MouseDown -= labDetRate_MouseDownEventHandler;
 				}
 				this._labDetRate = value;
 				if (this._labDetRate != null)
 				{
-					this._labDetRate.MouseUp += handler;
-					this._labDetRate.MouseDown += handler2;
+					this._labDetRate.MouseUp += labDetRate_MouseUpEventHandler;
+					this._labDetRate.MouseDown += labDetRate_MouseDownEventHandler;
 				}
 			}
 		}
@@ -211,18 +211,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.picDetRms_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.picDetRms_MouseDown);
+				System.Windows.Forms.MouseEventHandler picDetRms_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.picDetRms_MouseUp);
+				System.Windows.Forms.MouseEventHandler picDetRms_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.picDetRms_MouseDown);
 				if (this._picDetRmsLeft != null)
 				{
-					this._picDetRmsLeft.MouseUp -= handler;
-					this._picDetRmsLeft.MouseDown -= handler2;
+					this._picDetRmsLeft.MouseUp -= picDetRms_MouseUpEventHandler;
+					this._picDetRmsLeft.MouseDown -= picDetRms_MouseDownEventHandler;
 				}
 				this._picDetRmsLeft = value;
 				if (this._picDetRmsLeft != null)
 				{
-					this._picDetRmsLeft.MouseUp += handler;
-					this._picDetRmsLeft.MouseDown += handler2;
+					this._picDetRmsLeft.MouseUp += picDetRms_MouseUpEventHandler;
+					this._picDetRmsLeft.MouseDown += picDetRms_MouseDownEventHandler;
 				}
 			}
 		}
@@ -238,18 +238,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.labDetRmsPos_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.labDetRmsPos_MouseDown);
+				System.Windows.Forms.MouseEventHandler labDetRmsPos_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.labDetRmsPos_MouseUp);
+				System.Windows.Forms.MouseEventHandler labDetRmsPos_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.labDetRmsPos_MouseDown);
 				if (this._labDetRmsPosLeft != null)
 				{
-					this._labDetRmsPosLeft.MouseUp -= handler;
-					this._labDetRmsPosLeft.MouseDown -= handler2;
+					this._labDetRmsPosLeft.MouseUp -= labDetRmsPos_MouseUpEventHandler;
+					this._labDetRmsPosLeft.MouseDown -= labDetRmsPos_MouseDownEventHandler;
 				}
 				this._labDetRmsPosLeft = value;
 				if (this._labDetRmsPosLeft != null)
 				{
-					this._labDetRmsPosLeft.MouseUp += handler;
-					this._labDetRmsPosLeft.MouseDown += handler2;
+					this._labDetRmsPosLeft.MouseUp += labDetRmsPos_MouseUpEventHandler;
+					this._labDetRmsPosLeft.MouseDown += labDetRmsPos_MouseDownEventHandler;
 				}
 			}
 		}
@@ -268,21 +268,21 @@ namespace _DynamicMagic
 			{
 				// The mouse handlers for this property are named after a different control. They
 				// are only wired here, so any renaming must keep both sides matched.
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.labRegistrationDetails_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.labRegistrationDetails_MouseDown);
-				System.Windows.Forms.LinkLabelLinkClickedEventHandler handler3 = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.labClickablePost_LinkClicked);
+				System.Windows.Forms.MouseEventHandler labRegistrationDetails_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.labRegistrationDetails_MouseUp);
+				System.Windows.Forms.MouseEventHandler labRegistrationDetails_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.labRegistrationDetails_MouseDown);
+				System.Windows.Forms.LinkLabelLinkClickedEventHandler labClickablePost_LinkClickedEventHandler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.labClickablePost_LinkClicked);
 				if (this._labClickablePost != null)
 				{
-					this._labClickablePost.MouseUp -= handler;
-					this._labClickablePost.MouseDown -= handler2;
-					this._labClickablePost.LinkClicked -= handler3;
+					this._labClickablePost.MouseUp -= labRegistrationDetails_MouseUpEventHandler;
+					this._labClickablePost.MouseDown -= labRegistrationDetails_MouseDownEventHandler;
+					this._labClickablePost.LinkClicked -= labClickablePost_LinkClickedEventHandler;
 				}
 				this._labClickablePost = value;
 				if (this._labClickablePost != null)
 				{
-					this._labClickablePost.MouseUp += handler;
-					this._labClickablePost.MouseDown += handler2;
-					this._labClickablePost.LinkClicked += handler3;
+					this._labClickablePost.MouseUp += labRegistrationDetails_MouseUpEventHandler;
+					this._labClickablePost.MouseDown += labRegistrationDetails_MouseDownEventHandler;
+					this._labClickablePost.LinkClicked += labClickablePost_LinkClickedEventHandler;
 				}
 			}
 		}
@@ -300,18 +300,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.picLogo_MouseDown);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.picLogo_MouseUp);
+				System.Windows.Forms.MouseEventHandler picLogo_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.picLogo_MouseDown);
+				System.Windows.Forms.MouseEventHandler picLogo_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.picLogo_MouseUp);
 				if (this._picLogo != null)
 				{
-					this._picLogo.MouseDown -= handler;
-					this._picLogo.MouseUp -= handler2;
+					this._picLogo.MouseDown -= picLogo_MouseDownEventHandler;
+					this._picLogo.MouseUp -= picLogo_MouseUpEventHandler;
 				}
 				this._picLogo = value;
 				if (this._picLogo != null)
 				{
-					this._picLogo.MouseDown += handler;
-					this._picLogo.MouseUp += handler2;
+					this._picLogo.MouseDown += picLogo_MouseDownEventHandler;
+					this._picLogo.MouseUp += picLogo_MouseUpEventHandler;
 				}
 			}
 		}
@@ -380,18 +380,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.prgFolderProcess_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.prgFolderProcess_MouseDown);
+				System.Windows.Forms.MouseEventHandler prgFolderProcess_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.prgFolderProcess_MouseUp);
+				System.Windows.Forms.MouseEventHandler prgFolderProcess_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.prgFolderProcess_MouseDown);
 				if (this._prgFolderProcess != null)
 				{
-					this._prgFolderProcess.MouseUp -= handler;
-					this._prgFolderProcess.MouseDown -= handler2;
+					this._prgFolderProcess.MouseUp -= prgFolderProcess_MouseUpEventHandler;
+					this._prgFolderProcess.MouseDown -= prgFolderProcess_MouseDownEventHandler;
 				}
 				this._prgFolderProcess = value;
 				if (this._prgFolderProcess != null)
 				{
-					this._prgFolderProcess.MouseUp += handler;
-					this._prgFolderProcess.MouseDown += handler2;
+					this._prgFolderProcess.MouseUp += prgFolderProcess_MouseUpEventHandler;
+					this._prgFolderProcess.MouseDown += prgFolderProcess_MouseDownEventHandler;
 				}
 			}
 		}
@@ -410,15 +410,15 @@ namespace _DynamicMagic
 			{
 				// If the field is null when the setter runs, the removal step is skipped and only
 				// the attach on the new value happens.
-				System.EventHandler handler = new System.EventHandler(this.cmdCancel_Click);
+				System.EventHandler cmdCancel_ClickEventHandler = new System.EventHandler(this.cmdCancel_Click);
 				if (this._cmdCancel != null)
 				{
-					this._cmdCancel.Click -= handler;
+					this._cmdCancel.Click -= cmdCancel_ClickEventHandler;
 				}
 				this._cmdCancel = value;
 				if (this._cmdCancel != null)
 				{
-					this._cmdCancel.Click += handler;
+					this._cmdCancel.Click += cmdCancel_ClickEventHandler;
 				}
 			}
 		}
@@ -453,21 +453,21 @@ namespace _DynamicMagic
 			{
 				// CheckedChanged is listed first only by convention. Subscription order between
 				// different events has no effect.
-				System.EventHandler handler = new System.EventHandler(this.radChanSelectR_CheckedChanged);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radChanSelectR_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler3 = new System.Windows.Forms.MouseEventHandler(this.radChanSelectR_MouseDown);
+				System.EventHandler radChanSelectR_CheckedChangedEventHandler = new System.EventHandler(this.radChanSelectR_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radChanSelectR_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radChanSelectR_MouseUp);
+				System.Windows.Forms.MouseEventHandler radChanSelectR_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radChanSelectR_MouseDown);
 				if (this._radChanSelectR != null)
 				{
-					this._radChanSelectR.CheckedChanged -= handler;
-					this._radChanSelectR.MouseUp -= handler2;
-					this._radChanSelectR.MouseDown -= handler3;
+					this._radChanSelectR.CheckedChanged -= radChanSelectR_CheckedChangedEventHandler;
+					this._radChanSelectR.MouseUp -= radChanSelectR_MouseUpEventHandler;
+					this._radChanSelectR.MouseDown -= radChanSelectR_MouseDownEventHandler;
 				}
 				this._radChanSelectR = value;
 				if (this._radChanSelectR != null)
 				{
-					this._radChanSelectR.CheckedChanged += handler;
-					this._radChanSelectR.MouseUp += handler2;
-					this._radChanSelectR.MouseDown += handler3;
+					this._radChanSelectR.CheckedChanged += radChanSelectR_CheckedChangedEventHandler;
+					this._radChanSelectR.MouseUp += radChanSelectR_MouseUpEventHandler;
+					this._radChanSelectR.MouseDown += radChanSelectR_MouseDownEventHandler;
 				}
 			}
 		}
@@ -480,21 +480,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler handler = new System.EventHandler(this.radChanSelectX_CheckedChanged);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radChanSelectX_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler3 = new System.Windows.Forms.MouseEventHandler(this.radChanSelectX_MouseDown);
+				System.EventHandler radChanSelectX_CheckedChangedEventHandler = new System.EventHandler(this.radChanSelectX_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radChanSelectX_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radChanSelectX_MouseUp);
+				System.Windows.Forms.MouseEventHandler radChanSelectX_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radChanSelectX_MouseDown);
 				if (this._radChanSelectX != null)
 				{
-					this._radChanSelectX.CheckedChanged -= handler;
-					this._radChanSelectX.MouseUp -= handler2;
-					this._radChanSelectX.MouseDown -= handler3;
+					this._radChanSelectX.CheckedChanged -= radChanSelectX_CheckedChangedEventHandler;
+					this._radChanSelectX.MouseUp -= radChanSelectX_MouseUpEventHandler;
+					this._radChanSelectX.MouseDown -= radChanSelectX_MouseDownEventHandler;
 				}
 				this._radChanSelectX = value;
 				if (this._radChanSelectX != null)
 				{
-					this._radChanSelectX.CheckedChanged += handler;
-					this._radChanSelectX.MouseUp += handler2;
-					this._radChanSelectX.MouseDown += handler3;
+					this._radChanSelectX.CheckedChanged += radChanSelectX_CheckedChangedEventHandler;
+					this._radChanSelectX.MouseUp += radChanSelectX_MouseUpEventHandler;
+					this._radChanSelectX.MouseDown += radChanSelectX_MouseDownEventHandler;
 				}
 			}
 		}
@@ -507,21 +507,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler handler = new System.EventHandler(this.radChanSelectL_CheckedChanged);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radChanSelectL_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler3 = new System.Windows.Forms.MouseEventHandler(this.radChanSelectL_MouseDown);
+				System.EventHandler radChanSelectL_CheckedChangedEventHandler = new System.EventHandler(this.radChanSelectL_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radChanSelectL_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radChanSelectL_MouseUp);
+				System.Windows.Forms.MouseEventHandler radChanSelectL_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radChanSelectL_MouseDown);
 				if (this._radChanSelectL != null)
 				{
-					this._radChanSelectL.CheckedChanged -= handler;
-					this._radChanSelectL.MouseUp -= handler2;
-					this._radChanSelectL.MouseDown -= handler3;
+					this._radChanSelectL.CheckedChanged -= radChanSelectL_CheckedChangedEventHandler;
+					this._radChanSelectL.MouseUp -= radChanSelectL_MouseUpEventHandler;
+					this._radChanSelectL.MouseDown -= radChanSelectL_MouseDownEventHandler;
 				}
 				this._radChanSelectL = value;
 				if (this._radChanSelectL != null)
 				{
-					this._radChanSelectL.CheckedChanged += handler;
-					this._radChanSelectL.MouseUp += handler2;
-					this._radChanSelectL.MouseDown += handler3;
+					this._radChanSelectL.CheckedChanged += radChanSelectL_CheckedChangedEventHandler;
+					this._radChanSelectL.MouseUp += radChanSelectL_MouseUpEventHandler;
+					this._radChanSelectL.MouseDown += radChanSelectL_MouseDownEventHandler;
 				}
 			}
 		}
@@ -539,23 +539,23 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceReverb_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceReverb_MouseDown);
+				System.Windows.Forms.MouseEventHandler radInterfaceReverb_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceReverb_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceReverb_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceReverb_MouseDown);
 				// The handler names are bound to methods on this form. Renaming a method breaks
 				// the build here, which keeps the wiring from drifting silently.
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceReverb_CheckedChanged);
+				System.EventHandler radInterfaceReverb_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceReverb_CheckedChanged);
 				if (this._radInterfaceReverb != null)
 				{
-					this._radInterfaceReverb.MouseUp -= handler;
-					this._radInterfaceReverb.MouseDown -= handler2;
-					this._radInterfaceReverb.CheckedChanged -= handler3;
+					this._radInterfaceReverb.MouseUp -= radInterfaceReverb_MouseUpEventHandler;
+					this._radInterfaceReverb.MouseDown -= radInterfaceReverb_MouseDownEventHandler;
+					this._radInterfaceReverb.CheckedChanged -= radInterfaceReverb_CheckedChangedEventHandler;
 				}
 				this._radInterfaceReverb = value;
 				if (this._radInterfaceReverb != null)
 				{
-					this._radInterfaceReverb.MouseUp += handler;
-					this._radInterfaceReverb.MouseDown += handler2;
-					this._radInterfaceReverb.CheckedChanged += handler3;
+					this._radInterfaceReverb.MouseUp += radInterfaceReverb_MouseUpEventHandler;
+					this._radInterfaceReverb.MouseDown += radInterfaceReverb_MouseDownEventHandler;
+					this._radInterfaceReverb.CheckedChanged += radInterfaceReverb_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -568,21 +568,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceExpander_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceExpander_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceExpander_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radInterfaceExpander_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceExpander_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceExpander_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceExpander_MouseDown);
+				System.EventHandler radInterfaceExpander_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceExpander_CheckedChanged);
 				if (this._radInterfaceExpander != null)
 				{
-					this._radInterfaceExpander.MouseUp -= handler;
-					this._radInterfaceExpander.MouseDown -= handler2;
-					this._radInterfaceExpander.CheckedChanged -= handler3;
+					this._radInterfaceExpander.MouseUp -= radInterfaceExpander_MouseUpEventHandler;
+					this._radInterfaceExpander.MouseDown -= radInterfaceExpander_MouseDownEventHandler;
+					this._radInterfaceExpander.CheckedChanged -= radInterfaceExpander_CheckedChangedEventHandler;
 				}
 				this._radInterfaceExpander = value;
 				if (this._radInterfaceExpander != null)
 				{
-					this._radInterfaceExpander.MouseUp += handler;
-					this._radInterfaceExpander.MouseDown += handler2;
-					this._radInterfaceExpander.CheckedChanged += handler3;
+					this._radInterfaceExpander.MouseUp += radInterfaceExpander_MouseUpEventHandler;
+					this._radInterfaceExpander.MouseDown += radInterfaceExpander_MouseDownEventHandler;
+					this._radInterfaceExpander.CheckedChanged += radInterfaceExpander_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -595,21 +595,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceWidth_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceWidth_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceWidth_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radInterfaceWidth_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceWidth_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceWidth_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceWidth_MouseDown);
+				System.EventHandler radInterfaceWidth_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceWidth_CheckedChanged);
 				if (this._radInterfaceWidth != null)
 				{
-					this._radInterfaceWidth.MouseUp -= handler;
-					this._radInterfaceWidth.MouseDown -= handler2;
-					this._radInterfaceWidth.CheckedChanged -= handler3;
+					this._radInterfaceWidth.MouseUp -= radInterfaceWidth_MouseUpEventHandler;
+					this._radInterfaceWidth.MouseDown -= radInterfaceWidth_MouseDownEventHandler;
+					this._radInterfaceWidth.CheckedChanged -= radInterfaceWidth_CheckedChangedEventHandler;
 				}
 				this._radInterfaceWidth = value;
 				if (this._radInterfaceWidth != null)
 				{
-					this._radInterfaceWidth.MouseUp += handler;
-					this._radInterfaceWidth.MouseDown += handler2;
-					this._radInterfaceWidth.CheckedChanged += handler3;
+					this._radInterfaceWidth.MouseUp += radInterfaceWidth_MouseUpEventHandler;
+					this._radInterfaceWidth.MouseDown += radInterfaceWidth_MouseDownEventHandler;
+					this._radInterfaceWidth.CheckedChanged += radInterfaceWidth_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -622,21 +622,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceTapeSim_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceTapeSim_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceTapeSim_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radInterfaceTapeSim_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceTapeSim_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceTapeSim_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceTapeSim_MouseDown);
+				System.EventHandler radInterfaceTapeSim_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceTapeSim_CheckedChanged);
 				if (this._radInterfaceTapeSim != null)
 				{
-					this._radInterfaceTapeSim.MouseUp -= handler;
-					this._radInterfaceTapeSim.MouseDown -= handler2;
-					this._radInterfaceTapeSim.CheckedChanged -= handler3;
+					this._radInterfaceTapeSim.MouseUp -= radInterfaceTapeSim_MouseUpEventHandler;
+					this._radInterfaceTapeSim.MouseDown -= radInterfaceTapeSim_MouseDownEventHandler;
+					this._radInterfaceTapeSim.CheckedChanged -= radInterfaceTapeSim_CheckedChangedEventHandler;
 				}
 				this._radInterfaceTapeSim = value;
 				if (this._radInterfaceTapeSim != null)
 				{
-					this._radInterfaceTapeSim.MouseUp += handler;
-					this._radInterfaceTapeSim.MouseDown += handler2;
-					this._radInterfaceTapeSim.CheckedChanged += handler3;
+					this._radInterfaceTapeSim.MouseUp += radInterfaceTapeSim_MouseUpEventHandler;
+					this._radInterfaceTapeSim.MouseDown += radInterfaceTapeSim_MouseDownEventHandler;
+					this._radInterfaceTapeSim.CheckedChanged += radInterfaceTapeSim_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -649,21 +649,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceClipper_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceClipper_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceClipper_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radInterfaceClipper_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceClipper_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceClipper_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceClipper_MouseDown);
+				System.EventHandler radInterfaceClipper_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceClipper_CheckedChanged);
 				if (this._radInterfaceClipper != null)
 				{
-					this._radInterfaceClipper.MouseUp -= handler;
-					this._radInterfaceClipper.MouseDown -= handler2;
-					this._radInterfaceClipper.CheckedChanged -= handler3;
+					this._radInterfaceClipper.MouseUp -= radInterfaceClipper_MouseUpEventHandler;
+					this._radInterfaceClipper.MouseDown -= radInterfaceClipper_MouseDownEventHandler;
+					this._radInterfaceClipper.CheckedChanged -= radInterfaceClipper_CheckedChangedEventHandler;
 				}
 				this._radInterfaceClipper = value;
 				if (this._radInterfaceClipper != null)
 				{
-					this._radInterfaceClipper.MouseUp += handler;
-					this._radInterfaceClipper.MouseDown += handler2;
-					this._radInterfaceClipper.CheckedChanged += handler3;
+					this._radInterfaceClipper.MouseUp += radInterfaceClipper_MouseUpEventHandler;
+					this._radInterfaceClipper.MouseDown += radInterfaceClipper_MouseDownEventHandler;
+					this._radInterfaceClipper.CheckedChanged += radInterfaceClipper_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -680,21 +680,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceRMS_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceRMS_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceRMS_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radInterfaceRMS_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceRMS_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceRMS_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceRMS_MouseDown);
+				System.EventHandler radInterfaceRMS_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceRMS_CheckedChanged);
 				if (this._radInterfaceRMS != null)
 				{
-					this._radInterfaceRMS.MouseUp -= handler;
-					this._radInterfaceRMS.MouseDown -= handler2;
-					this._radInterfaceRMS.CheckedChanged -= handler3;
+					this._radInterfaceRMS.MouseUp -= radInterfaceRMS_MouseUpEventHandler;
+					this._radInterfaceRMS.MouseDown -= radInterfaceRMS_MouseDownEventHandler;
+					this._radInterfaceRMS.CheckedChanged -= radInterfaceRMS_CheckedChangedEventHandler;
 				}
 				this._radInterfaceRMS = value;
 				if (this._radInterfaceRMS != null)
 				{
-					this._radInterfaceRMS.MouseUp += handler;
-					this._radInterfaceRMS.MouseDown += handler2;
-					this._radInterfaceRMS.CheckedChanged += handler3;
+					this._radInterfaceRMS.MouseUp += radInterfaceRMS_MouseUpEventHandler;
+					this._radInterfaceRMS.MouseDown += radInterfaceRMS_MouseDownEventHandler;
+					this._radInterfaceRMS.CheckedChanged += radInterfaceRMS_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -707,21 +707,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceAmp_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceAmp_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceAmp_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radInterfaceAmp_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceAmp_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceAmp_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceAmp_MouseDown);
+				System.EventHandler radInterfaceAmp_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceAmp_CheckedChanged);
 				if (this._radInterfaceAmp != null)
 				{
-					this._radInterfaceAmp.MouseUp -= handler;
-					this._radInterfaceAmp.MouseDown -= handler2;
-					this._radInterfaceAmp.CheckedChanged -= handler3;
+					this._radInterfaceAmp.MouseUp -= radInterfaceAmp_MouseUpEventHandler;
+					this._radInterfaceAmp.MouseDown -= radInterfaceAmp_MouseDownEventHandler;
+					this._radInterfaceAmp.CheckedChanged -= radInterfaceAmp_CheckedChangedEventHandler;
 				}
 				this._radInterfaceAmp = value;
 				if (this._radInterfaceAmp != null)
 				{
-					this._radInterfaceAmp.MouseUp += handler;
-					this._radInterfaceAmp.MouseDown += handler2;
-					this._radInterfaceAmp.CheckedChanged += handler3;
+					this._radInterfaceAmp.MouseUp += radInterfaceAmp_MouseUpEventHandler;
+					this._radInterfaceAmp.MouseDown += radInterfaceAmp_MouseDownEventHandler;
+					this._radInterfaceAmp.CheckedChanged += radInterfaceAmp_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -734,21 +734,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceLimiter_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceLimiter_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceLimiter_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radInterfaceLimiter_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceLimiter_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceLimiter_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceLimiter_MouseDown);
+				System.EventHandler radInterfaceLimiter_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceLimiter_CheckedChanged);
 				if (this._radInterfaceLimiter != null)
 				{
-					this._radInterfaceLimiter.MouseUp -= handler;
-					this._radInterfaceLimiter.MouseDown -= handler2;
-					this._radInterfaceLimiter.CheckedChanged -= handler3;
+					this._radInterfaceLimiter.MouseUp -= radInterfaceLimiter_MouseUpEventHandler;
+					this._radInterfaceLimiter.MouseDown -= radInterfaceLimiter_MouseDownEventHandler;
+					this._radInterfaceLimiter.CheckedChanged -= radInterfaceLimiter_CheckedChangedEventHandler;
 				}
 				this._radInterfaceLimiter = value;
 				if (this._radInterfaceLimiter != null)
 				{
-					this._radInterfaceLimiter.MouseUp += handler;
-					this._radInterfaceLimiter.MouseDown += handler2;
-					this._radInterfaceLimiter.CheckedChanged += handler3;
+					this._radInterfaceLimiter.MouseUp += radInterfaceLimiter_MouseUpEventHandler;
+					this._radInterfaceLimiter.MouseDown += radInterfaceLimiter_MouseDownEventHandler;
+					this._radInterfaceLimiter.CheckedChanged += radInterfaceLimiter_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -793,18 +793,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.labFidelitySpecs_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.labFidelitySpecs_MouseDown);
+				System.Windows.Forms.MouseEventHandler labFidelitySpecs_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.labFidelitySpecs_MouseUp);
+				System.Windows.Forms.MouseEventHandler labFidelitySpecs_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.labFidelitySpecs_MouseDown);
 				if (this._labFidelitySpecs != null)
 				{
-					this._labFidelitySpecs.MouseUp -= handler;
-					this._labFidelitySpecs.MouseDown -= handler2;
+					this._labFidelitySpecs.MouseUp -= labFidelitySpecs_MouseUpEventHandler;
+					this._labFidelitySpecs.MouseDown -= labFidelitySpecs_MouseDownEventHandler;
 				}
 				this._labFidelitySpecs = value;
 				if (this._labFidelitySpecs != null)
 				{
-					this._labFidelitySpecs.MouseUp += handler;
-					this._labFidelitySpecs.MouseDown += handler2;
+					this._labFidelitySpecs.MouseUp += labFidelitySpecs_MouseUpEventHandler;
+					this._labFidelitySpecs.MouseDown += labFidelitySpecs_MouseDownEventHandler;
 				}
 			}
 		}
@@ -880,21 +880,21 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceDither_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.radInterfaceDither_MouseDown);
-				System.EventHandler handler3 = new System.EventHandler(this.radInterfaceDither_CheckedChanged);
+				System.Windows.Forms.MouseEventHandler radInterfaceDither_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceDither_MouseUp);
+				System.Windows.Forms.MouseEventHandler radInterfaceDither_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.radInterfaceDither_MouseDown);
+				System.EventHandler radInterfaceDither_CheckedChangedEventHandler = new System.EventHandler(this.radInterfaceDither_CheckedChanged);
 				if (this._radInterfaceDither != null)
 				{
-					this._radInterfaceDither.MouseUp -= handler;
-					this._radInterfaceDither.MouseDown -= handler2;
-					this._radInterfaceDither.CheckedChanged -= handler3;
+					this._radInterfaceDither.MouseUp -= radInterfaceDither_MouseUpEventHandler;
+					this._radInterfaceDither.MouseDown -= radInterfaceDither_MouseDownEventHandler;
+					this._radInterfaceDither.CheckedChanged -= radInterfaceDither_CheckedChangedEventHandler;
 				}
 				this._radInterfaceDither = value;
 				if (this._radInterfaceDither != null)
 				{
-					this._radInterfaceDither.MouseUp += handler;
-					this._radInterfaceDither.MouseDown += handler2;
-					this._radInterfaceDither.CheckedChanged += handler3;
+					this._radInterfaceDither.MouseUp += radInterfaceDither_MouseUpEventHandler;
+					this._radInterfaceDither.MouseDown += radInterfaceDither_MouseDownEventHandler;
+					this._radInterfaceDither.CheckedChanged += radInterfaceDither_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -938,18 +938,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.labChPrevFrom_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.labChPrevFrom_MouseDown);
+				System.Windows.Forms.MouseEventHandler labChPrevFrom_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.labChPrevFrom_MouseUp);
+				System.Windows.Forms.MouseEventHandler labChPrevFrom_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.labChPrevFrom_MouseDown);
 				if (this._labChPrevFrom != null)
 				{
-					this._labChPrevFrom.MouseUp -= handler;
-					this._labChPrevFrom.MouseDown -= handler2;
+					this._labChPrevFrom.MouseUp -= labChPrevFrom_MouseUpEventHandler;
+					this._labChPrevFrom.MouseDown -= labChPrevFrom_MouseDownEventHandler;
 				}
 				this._labChPrevFrom = value;
 				if (this._labChPrevFrom != null)
 				{
-					this._labChPrevFrom.MouseUp += handler;
-					this._labChPrevFrom.MouseDown += handler2;
+					this._labChPrevFrom.MouseUp += labChPrevFrom_MouseUpEventHandler;
+					this._labChPrevFrom.MouseDown += labChPrevFrom_MouseDownEventHandler;
 				}
 			}
 		}
@@ -966,18 +966,18 @@ namespace _DynamicMagic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.MouseEventHandler handler = new System.Windows.Forms.MouseEventHandler(this.labChPrevTo_MouseUp);
-				System.Windows.Forms.MouseEventHandler handler2 = new System.Windows.Forms.MouseEventHandler(this.labChPrevTo_MouseDown);
+				System.Windows.Forms.MouseEventHandler labChPrevTo_MouseUpEventHandler = new System.Windows.Forms.MouseEventHandler(this.labChPrevTo_MouseUp);
+				System.Windows.Forms.MouseEventHandler labChPrevTo_MouseDownEventHandler = new System.Windows.Forms.MouseEventHandler(this.labChPrevTo_MouseDown);
 				if (this._labChPrevTo != null)
 				{
-					this._labChPrevTo.MouseUp -= handler;
-					this._labChPrevTo.MouseDown -= handler2;
+					this._labChPrevTo.MouseUp -= labChPrevTo_MouseUpEventHandler;
+					this._labChPrevTo.MouseDown -= labChPrevTo_MouseDownEventHandler;
 				}
 				this._labChPrevTo = value;
 				if (this._labChPrevTo != null)
 				{
-					this._labChPrevTo.MouseUp += handler;
-					this._labChPrevTo.MouseDown += handler2;
+					this._labChPrevTo.MouseUp += labChPrevTo_MouseUpEventHandler;
+					this._labChPrevTo.MouseDown += labChPrevTo_MouseDownEventHandler;
 				}
 			}
 		}
