@@ -12,8 +12,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler scrPreviewLocation_ValueChangedEventHandler = ((global::System.EventHandler)(scrPreviewLocation_ValueChanged));
-				global::System.Windows.Forms.ScrollEventHandler scrPreviewLocation_ScrollEventHandler = ((global::System.Windows.Forms.ScrollEventHandler)(scrPreviewLocation_Scroll));
+				global::System.EventHandler scrPreviewLocation_ValueChangedEventHandler = scrPreviewLocation_ValueChanged;
+				global::System.Windows.Forms.ScrollEventHandler scrPreviewLocation_ScrollEventHandler = scrPreviewLocation_Scroll;
 				if (_scrPreviewLocation != null)
 				{
 					_scrPreviewLocation.ValueChanged -= scrPreviewLocation_ValueChangedEventHandler;
@@ -38,8 +38,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler picSrcChR_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picSrcChR_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler picSrcChR_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picSrcChR_MouseDown));
+				global::System.Windows.Forms.MouseEventHandler picSrcChR_MouseUpEventHandler = picSrcChR_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler picSrcChR_MouseDownEventHandler = picSrcChR_MouseDown;
 				if (_picSrcChR != null)
 				{
 					_picSrcChR.MouseUp -= picSrcChR_MouseUpEventHandler;
@@ -64,8 +64,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler picSrcChL_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picSrcChL_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler picSrcChL_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picSrcChL_MouseDown));
+				global::System.Windows.Forms.MouseEventHandler picSrcChL_MouseUpEventHandler = picSrcChL_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler picSrcChL_MouseDownEventHandler = picSrcChL_MouseDown;
 				if (_picSrcChL != null)
 				{
 					_picSrcChL.MouseUp -= picSrcChL_MouseUpEventHandler;
@@ -90,9 +90,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler chkBypass_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(chkBypass_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler chkBypass_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(chkBypass_MouseDown));
-				global::System.EventHandler chkBypass_CheckedChangedEventHandler = ((global::System.EventHandler)(chkBypass_CheckedChanged));
+				global::System.Windows.Forms.MouseEventHandler chkBypass_MouseUpEventHandler = chkBypass_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler chkBypass_MouseDownEventHandler = chkBypass_MouseDown;
+				global::System.EventHandler chkBypass_CheckedChangedEventHandler = chkBypass_CheckedChanged;
 				if (_chkBypass != null)
 				{
 					_chkBypass.MouseUp -= chkBypass_MouseUpEventHandler;
@@ -119,9 +119,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler cmdPreviewStop_ClickEventHandler = ((global::System.EventHandler)(cmdPreviewStop_Click));
-				global::System.Windows.Forms.MouseEventHandler cmdPreviewStop_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdPreviewStop_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler cmdPreviewStop_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdPreviewStop_MouseDown));
+				global::System.EventHandler cmdPreviewStop_ClickEventHandler = cmdPreviewStop_Click;
+				global::System.Windows.Forms.MouseEventHandler cmdPreviewStop_MouseUpEventHandler = cmdPreviewStop_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler cmdPreviewStop_MouseDownEventHandler = cmdPreviewStop_MouseDown;
 				if (_cmdPreviewStop != null)
 				{
 					_cmdPreviewStop.Click -= cmdPreviewStop_ClickEventHandler;
@@ -148,9 +148,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler cmdPreviewPause_ClickEventHandler = ((global::System.EventHandler)(cmdPreviewPause_Click));
-				global::System.Windows.Forms.MouseEventHandler cmdPreviewPause_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdPreviewPause_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler cmdPreviewPause_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdPreviewPause_MouseDown));
+				global::System.EventHandler cmdPreviewPause_ClickEventHandler = cmdPreviewPause_Click;
+				global::System.Windows.Forms.MouseEventHandler cmdPreviewPause_MouseUpEventHandler = cmdPreviewPause_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler cmdPreviewPause_MouseDownEventHandler = cmdPreviewPause_MouseDown;
 				if (_cmdPreviewPause != null)
 				{
 					_cmdPreviewPause.Click -= cmdPreviewPause_ClickEventHandler;
@@ -177,9 +177,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler cmdPreviewPlay_ClickEventHandler = ((global::System.EventHandler)(cmdPreviewPlay_Click));
-				global::System.Windows.Forms.MouseEventHandler cmdPreviewPlay_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdPreviewPlay_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler cmdPreviewPlay_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdPreviewPlay_MouseDown));
+				global::System.EventHandler cmdPreviewPlay_ClickEventHandler = cmdPreviewPlay_Click;
+				global::System.Windows.Forms.MouseEventHandler cmdPreviewPlay_MouseUpEventHandler = cmdPreviewPlay_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler cmdPreviewPlay_MouseDownEventHandler = cmdPreviewPlay_MouseDown;
 				if (_cmdPreviewPlay != null)
 				{
 					_cmdPreviewPlay.Click -= cmdPreviewPlay_ClickEventHandler;
@@ -206,8 +206,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler labChPrevToAbout_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(labChPrevToAbout_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler labChPrevToAbout_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(labChPrevToAbout_MouseDown));
+				global::System.Windows.Forms.MouseEventHandler labChPrevToAbout_MouseUpEventHandler = labChPrevToAbout_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler labChPrevToAbout_MouseDownEventHandler = labChPrevToAbout_MouseDown;
 				if (_labChPrevToAbout != null)
 				{
 					_labChPrevToAbout.MouseUp -= labChPrevToAbout_MouseUpEventHandler;
@@ -232,8 +232,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler labChPrevFromAbout_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(labChPrevFromAbout_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler labChPrevFromAbout_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(labChPrevFromAbout_MouseDown));
+				global::System.Windows.Forms.MouseEventHandler labChPrevFromAbout_MouseUpEventHandler = labChPrevFromAbout_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler labChPrevFromAbout_MouseDownEventHandler = labChPrevFromAbout_MouseDown;
 				if (_labChPrevFromAbout != null)
 				{
 					_labChPrevFromAbout.MouseUp -= labChPrevFromAbout_MouseUpEventHandler;
@@ -258,8 +258,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler fraHelpPanel_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(fraHelpPanel_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler fraHelpPanel_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(fraHelpPanel_MouseDown));
+				global::System.Windows.Forms.MouseEventHandler fraHelpPanel_MouseUpEventHandler = fraHelpPanel_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler fraHelpPanel_MouseDownEventHandler = fraHelpPanel_MouseDown;
 				if (_fraHelpPanel != null)
 				{
 					_fraHelpPanel.MouseUp -= fraHelpPanel_MouseUpEventHandler;
@@ -336,11 +336,11 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler trkParam_ValueChangedEventHandler = ((global::System.EventHandler)(trkParam_ValueChanged));
-				global::System.Windows.Forms.MouseEventHandler trkParam_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkParam_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler trkParam_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkParam_MouseDown));
-				global::System.Windows.Forms.KeyEventHandler trkParam_KeyUpEventHandler = ((global::System.Windows.Forms.KeyEventHandler)(trkParam_KeyUp));
-				global::System.EventHandler trkParam_ScrollEventHandler = ((global::System.EventHandler)(trkParam_Scroll));
+				global::System.EventHandler trkParam_ValueChangedEventHandler = trkParam_ValueChanged;
+				global::System.Windows.Forms.MouseEventHandler trkParam_MouseUpEventHandler = trkParam_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler trkParam_MouseDownEventHandler = trkParam_MouseDown;
+				global::System.Windows.Forms.KeyEventHandler trkParam_KeyUpEventHandler = trkParam_KeyUp;
+				global::System.EventHandler trkParam_ScrollEventHandler = trkParam_Scroll;
 				if (_trkParam != null)
 				{
 					_trkParam.ValueChanged -= trkParam_ValueChangedEventHandler;
@@ -371,7 +371,7 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler labEffParamDb_TextChangedEventHandler = ((global::System.EventHandler)(labEffParamDb_TextChanged));
+				global::System.EventHandler labEffParamDb_TextChangedEventHandler = labEffParamDb_TextChanged;
 				if (_labEffParamDb != null)
 				{
 					_labEffParamDb.TextChanged -= labEffParamDb_TextChangedEventHandler;
@@ -394,7 +394,7 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler labEffParamPcent_TextChangedEventHandler = ((global::System.EventHandler)(labEffParamPcent_TextChanged));
+				global::System.EventHandler labEffParamPcent_TextChangedEventHandler = labEffParamPcent_TextChanged;
 				if (_labEffParamPcent != null)
 				{
 					_labEffParamPcent.TextChanged -= labEffParamPcent_TextChangedEventHandler;
@@ -430,8 +430,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler picGimble_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picGimble_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler picGimble_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picGimble_MouseDown));
+				global::System.Windows.Forms.MouseEventHandler picGimble_MouseUpEventHandler = picGimble_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler picGimble_MouseDownEventHandler = picGimble_MouseDown;
 				if (_picGimble != null)
 				{
 					_picGimble.MouseUp -= picGimble_MouseUpEventHandler;
@@ -456,9 +456,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler trkVerticalB_ScrollEventHandler = ((global::System.EventHandler)(trkVerticalB_Scroll));
-				global::System.Windows.Forms.MouseEventHandler trkVerticalB_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkVerticalB_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler trkVerticalB_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkVerticalB_MouseDown));
+				global::System.EventHandler trkVerticalB_ScrollEventHandler = trkVerticalB_Scroll;
+				global::System.Windows.Forms.MouseEventHandler trkVerticalB_MouseUpEventHandler = trkVerticalB_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler trkVerticalB_MouseDownEventHandler = trkVerticalB_MouseDown;
 				if (_trkVerticalB != null)
 				{
 					_trkVerticalB.Scroll -= trkVerticalB_ScrollEventHandler;
@@ -485,9 +485,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler trkVerticalA_ScrollEventHandler = ((global::System.EventHandler)(trkVerticalA_Scroll));
-				global::System.Windows.Forms.MouseEventHandler trkVerticalA_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkVerticalA_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler trkVerticalA_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkVerticalA_MouseDown));
+				global::System.EventHandler trkVerticalA_ScrollEventHandler = trkVerticalA_Scroll;
+				global::System.Windows.Forms.MouseEventHandler trkVerticalA_MouseUpEventHandler = trkVerticalA_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler trkVerticalA_MouseDownEventHandler = trkVerticalA_MouseDown;
 				if (_trkVerticalA != null)
 				{
 					_trkVerticalA.Scroll -= trkVerticalA_ScrollEventHandler;
@@ -514,9 +514,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler trkHorizontalB_ScrollEventHandler = ((global::System.EventHandler)(trkHorizontalB_Scroll));
-				global::System.Windows.Forms.MouseEventHandler trkHorizontalB_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkHorizontalB_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler trkHorizontalB_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkHorizontalB_MouseDown));
+				global::System.EventHandler trkHorizontalB_ScrollEventHandler = trkHorizontalB_Scroll;
+				global::System.Windows.Forms.MouseEventHandler trkHorizontalB_MouseUpEventHandler = trkHorizontalB_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler trkHorizontalB_MouseDownEventHandler = trkHorizontalB_MouseDown;
 				if (_trkHorizontalB != null)
 				{
 					_trkHorizontalB.Scroll -= trkHorizontalB_ScrollEventHandler;
@@ -543,9 +543,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler trkHorizontalA_ScrollEventHandler = ((global::System.EventHandler)(trkHorizontalA_Scroll));
-				global::System.Windows.Forms.MouseEventHandler trkHorizontalA_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkHorizontalA_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler trkHorizontalA_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(trkHorizontalA_MouseDown));
+				global::System.EventHandler trkHorizontalA_ScrollEventHandler = trkHorizontalA_Scroll;
+				global::System.Windows.Forms.MouseEventHandler trkHorizontalA_MouseUpEventHandler = trkHorizontalA_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler trkHorizontalA_MouseDownEventHandler = trkHorizontalA_MouseDown;
 				if (_trkHorizontalA != null)
 				{
 					_trkHorizontalA.Scroll -= trkHorizontalA_ScrollEventHandler;
@@ -598,9 +598,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler chkGimbleBypass_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(chkGimbleBypass_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler chkGimbleBypass_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(chkGimbleBypass_MouseDown));
-				global::System.EventHandler chkGimbleBypass_CheckedChangedEventHandler = ((global::System.EventHandler)(chkGimbleBypass_CheckedChanged));
+				global::System.Windows.Forms.MouseEventHandler chkGimbleBypass_MouseUpEventHandler = chkGimbleBypass_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler chkGimbleBypass_MouseDownEventHandler = chkGimbleBypass_MouseDown;
+				global::System.EventHandler chkGimbleBypass_CheckedChangedEventHandler = chkGimbleBypass_CheckedChanged;
 				if (_chkGimbleBypass != null)
 				{
 					_chkGimbleBypass.MouseUp -= chkGimbleBypass_MouseUpEventHandler;
@@ -627,9 +627,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler cmdGimbleStop_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimbleStop_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler cmdGimbleStop_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimbleStop_MouseDown));
-				global::System.EventHandler cmdGimbleStop_ClickEventHandler = ((global::System.EventHandler)(cmdGimbleStop_Click));
+				global::System.Windows.Forms.MouseEventHandler cmdGimbleStop_MouseUpEventHandler = cmdGimbleStop_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler cmdGimbleStop_MouseDownEventHandler = cmdGimbleStop_MouseDown;
+				global::System.EventHandler cmdGimbleStop_ClickEventHandler = cmdGimbleStop_Click;
 				if (_cmdGimbleStop != null)
 				{
 					_cmdGimbleStop.MouseUp -= cmdGimbleStop_MouseUpEventHandler;
@@ -656,9 +656,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler cmdGimblePause_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimblePause_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler cmdGimblePause_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimblePause_MouseDown));
-				global::System.EventHandler cmdGimblePause_ClickEventHandler = ((global::System.EventHandler)(cmdGimblePause_Click));
+				global::System.Windows.Forms.MouseEventHandler cmdGimblePause_MouseUpEventHandler = cmdGimblePause_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler cmdGimblePause_MouseDownEventHandler = cmdGimblePause_MouseDown;
+				global::System.EventHandler cmdGimblePause_ClickEventHandler = cmdGimblePause_Click;
 				if (_cmdGimblePause != null)
 				{
 					_cmdGimblePause.MouseUp -= cmdGimblePause_MouseUpEventHandler;
@@ -685,9 +685,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler cmdGimblePlay_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimblePlay_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler cmdGimblePlay_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimblePlay_MouseDown));
-				global::System.EventHandler cmdGimblePlay_ClickEventHandler = ((global::System.EventHandler)(cmdGimblePlay_Click));
+				global::System.Windows.Forms.MouseEventHandler cmdGimblePlay_MouseUpEventHandler = cmdGimblePlay_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler cmdGimblePlay_MouseDownEventHandler = cmdGimblePlay_MouseDown;
+				global::System.EventHandler cmdGimblePlay_ClickEventHandler = cmdGimblePlay_Click;
 				if (_cmdGimblePlay != null)
 				{
 					_cmdGimblePlay.MouseUp -= cmdGimblePlay_MouseUpEventHandler;
@@ -714,9 +714,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler cmdGimbleType1_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimbleType1_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler cmdGimbleType1_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimbleType1_MouseDown));
-				global::System.EventHandler cmdGimbleType1_ClickEventHandler = ((global::System.EventHandler)(cmdGimbleType1_Click));
+				global::System.Windows.Forms.MouseEventHandler cmdGimbleType1_MouseUpEventHandler = cmdGimbleType1_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler cmdGimbleType1_MouseDownEventHandler = cmdGimbleType1_MouseDown;
+				global::System.EventHandler cmdGimbleType1_ClickEventHandler = cmdGimbleType1_Click;
 				if (_cmdGimbleType1 != null)
 				{
 					_cmdGimbleType1.MouseUp -= cmdGimbleType1_MouseUpEventHandler;
@@ -743,9 +743,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler cmdGimbleType2_ClickEventHandler = ((global::System.EventHandler)(cmdGimbleType2_Click));
-				global::System.Windows.Forms.MouseEventHandler cmdGimbleType2_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimbleType2_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler cmdGimbleType2_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(cmdGimbleType2_MouseDown));
+				global::System.EventHandler cmdGimbleType2_ClickEventHandler = cmdGimbleType2_Click;
+				global::System.Windows.Forms.MouseEventHandler cmdGimbleType2_MouseUpEventHandler = cmdGimbleType2_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler cmdGimbleType2_MouseDownEventHandler = cmdGimbleType2_MouseDown;
 				if (_cmdGimbleType2 != null)
 				{
 					_cmdGimbleType2.Click -= cmdGimbleType2_ClickEventHandler;
@@ -785,8 +785,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.MouseEventHandler picClickablePre_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picClickablePre_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler picClickablePre_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picClickablePre_MouseDown));
+				global::System.Windows.Forms.MouseEventHandler picClickablePre_MouseUpEventHandler = picClickablePre_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler picClickablePre_MouseDownEventHandler = picClickablePre_MouseDown;
 				if (_picClickablePre != null)
 				{
 					_picClickablePre.MouseUp -= picClickablePre_MouseUpEventHandler;
@@ -811,7 +811,7 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler booUseNoisegate_TickEventHandler = ((global::System.EventHandler)(this.booUseNoisegate_Tick));
+				global::System.EventHandler booUseNoisegate_TickEventHandler = this.booUseNoisegate_Tick;
 				if (_booUseNoisegate != null)
 				{
 					_booUseNoisegate.Tick -= booUseNoisegate_TickEventHandler;
@@ -834,9 +834,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler picSpkOpen_ClickEventHandler = ((global::System.EventHandler)(picSpkOpen_Click));
-				global::System.Windows.Forms.MouseEventHandler picSpkOpen_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picSpkOpen_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler picSpkOpen_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picSpkOpen_MouseDown));
+				global::System.EventHandler picSpkOpen_ClickEventHandler = picSpkOpen_Click;
+				global::System.Windows.Forms.MouseEventHandler picSpkOpen_MouseUpEventHandler = picSpkOpen_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler picSpkOpen_MouseDownEventHandler = picSpkOpen_MouseDown;
 				if (_picSpkOpen != null)
 				{
 					_picSpkOpen.Click -= picSpkOpen_ClickEventHandler;
@@ -863,9 +863,9 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler picSpkSave_ClickEventHandler = ((global::System.EventHandler)(picSpkSave_Click));
-				global::System.Windows.Forms.MouseEventHandler picSpkSave_MouseUpEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picSpkSave_MouseUp));
-				global::System.Windows.Forms.MouseEventHandler picSpkSave_MouseDownEventHandler = ((global::System.Windows.Forms.MouseEventHandler)(picSpkSave_MouseDown));
+				global::System.EventHandler picSpkSave_ClickEventHandler = picSpkSave_Click;
+				global::System.Windows.Forms.MouseEventHandler picSpkSave_MouseUpEventHandler = picSpkSave_MouseUp;
+				global::System.Windows.Forms.MouseEventHandler picSpkSave_MouseDownEventHandler = picSpkSave_MouseDown;
 				if (_picSpkSave != null)
 				{
 					_picSpkSave.Click -= picSpkSave_ClickEventHandler;
@@ -892,8 +892,8 @@ namespace _DynamicMagic
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler picHelp_DoubleClickEventHandler = ((global::System.EventHandler)(picHelp_DoubleClick));
-				global::System.EventHandler picHelp_ClickEventHandler = ((global::System.EventHandler)(picHelp_Click));
+				global::System.EventHandler picHelp_DoubleClickEventHandler = picHelp_DoubleClick;
+				global::System.EventHandler picHelp_ClickEventHandler = picHelp_Click;
 				if (_picHelp != null)
 				{
 					_picHelp.DoubleClick -= picHelp_DoubleClickEventHandler;
