@@ -1582,7 +1582,7 @@ namespace _DynamicMagic
 			System.Drawing.Size size = this.picGimble.ClientSize;
 			System.Drawing.Bitmap image = new System.Drawing.Bitmap(size.Width, size.Height);
 			int x = this.scrPreviewLocation.Maximum == 0 ? 0 : (size.Width - 1) * this.scrPreviewLocation.Value / this.scrPreviewLocation.Maximum;
-			int y = (size.Height - 1) - (size.Height - 1) * (this.trkParam.Value - 1) / 199;
+			int y = (size.Height - 1) - (size.Height - 1) * (this.trkParam.Value - this.trkParam.Minimum) / (this.trkParam.Maximum - this.trkParam.Minimum);
 			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
 			{
 				graphics.Clear(System.Drawing.Color.White);
@@ -1604,7 +1604,7 @@ namespace _DynamicMagic
 			{
 				System.Drawing.Size size = this.picGimble.ClientSize;
 				this.scrPreviewLocation.Value = System.Math.Max(0, System.Math.Min(this.scrPreviewLocation.Maximum, (int)System.Math.Round((double)e.X * this.scrPreviewLocation.Maximum / (size.Width - 1))));
-				this.trkParam.Value = System.Math.Max(1, System.Math.Min(200, 1 + (int)System.Math.Round((double)(size.Height - 1 - e.Y) * 199 / (size.Height - 1))));
+				this.trkParam.Value = System.Math.Max(this.trkParam.Minimum, System.Math.Min(this.trkParam.Maximum, this.trkParam.Minimum + (int)System.Math.Round((double)(size.Height - 1 - e.Y) * (this.trkParam.Maximum - this.trkParam.Minimum) / (size.Height - 1))));
 			}
 		}
 
